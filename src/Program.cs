@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+[assembly: InternalsVisibleTo("tests")]
+
+namespace uwuRecorder
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new MyForm());
+        }
+    }
+}
