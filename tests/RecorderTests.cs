@@ -178,6 +178,9 @@ namespace uwuRecorder
             Assert.That(Presses(() => Hold(1000)), Is.InRange(8, 12));
             Module1.clicks = new List<int>();
             Assert.AreEqual(1, Presses(() => Hold(500)));
+            // The replay waits out the empty recording and goes on with the next one.
+            Module1.clicks = Gaps(100, 30);
+            Assert.That(Presses(() => Hold(500)), Is.GreaterThan(1));
         }
 
         [Test]
