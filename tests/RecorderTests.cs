@@ -28,6 +28,8 @@ namespace uwuRecorder
         {
             // Clicks land on the root window, away from every window.
             Run("xdotool", "mousemove 1000 700").WaitForExit();
+            // A control used off the form's thread throws, as Windows Forms does under a debugger.
+            Control.CheckForIllegalCrossThreadCalls = true;
             form = new MyForm();
             // Another name, so that the program started by the first test is the one uwuRecorder.
             form.Text = "recorder under test";
@@ -252,6 +254,7 @@ namespace uwuRecorder
             Key("r");
             Key("e");
             Thread.Sleep(300);
+            Application.DoEvents();
             Assert.IsTrue(Get<CheckBox>("toggle_record").Checked && Get<CheckBox>("toggle_replay").Checked);
         }
 
