@@ -20,18 +20,18 @@ namespace uwuRecorder
             this.replay_bind = new System.Windows.Forms.Button();
             this.record_bind = new System.Windows.Forms.Button();
             this.toggle_break_blocks = new System.Windows.Forms.CheckBox();
-            this.label9 = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
+            this.clicks_label = new System.Windows.Forms.Label();
+            this.status_label = new System.Windows.Forms.Label();
             this.export_clicks = new System.Windows.Forms.Button();
             this.import_clicks = new System.Windows.Forms.Button();
             this.replay_toggle_smartmode = new System.Windows.Forms.CheckBox();
             this.replay_toggle_shift = new System.Windows.Forms.CheckBox();
             this.multiplier_bot_panel = new System.Windows.Forms.Panel();
             this.multiplier_top_panel = new System.Windows.Forms.Panel();
-            this.label7 = new System.Windows.Forms.Label();
+            this.multiplier_label = new System.Windows.Forms.Label();
             this.toggle_replay = new System.Windows.Forms.CheckBox();
             this.toggle_record = new System.Windows.Forms.CheckBox();
-            this.panel14 = new System.Windows.Forms.Panel();
+            this.divider = new System.Windows.Forms.Panel();
             this.header = new System.Windows.Forms.Panel();
             this.logo = new System.Windows.Forms.PictureBox();
             this.exit = new System.Windows.Forms.Button();
@@ -53,17 +53,17 @@ namespace uwuRecorder
             this.recorder_panel.Controls.Add(this.replay_bind);
             this.recorder_panel.Controls.Add(this.record_bind);
             this.recorder_panel.Controls.Add(this.toggle_break_blocks);
-            this.recorder_panel.Controls.Add(this.label9);
-            this.recorder_panel.Controls.Add(this.label8);
+            this.recorder_panel.Controls.Add(this.clicks_label);
+            this.recorder_panel.Controls.Add(this.status_label);
             this.recorder_panel.Controls.Add(this.export_clicks);
             this.recorder_panel.Controls.Add(this.import_clicks);
             this.recorder_panel.Controls.Add(this.replay_toggle_smartmode);
             this.recorder_panel.Controls.Add(this.replay_toggle_shift);
             this.recorder_panel.Controls.Add(this.multiplier_bot_panel);
-            this.recorder_panel.Controls.Add(this.label7);
+            this.recorder_panel.Controls.Add(this.multiplier_label);
             this.recorder_panel.Controls.Add(this.toggle_replay);
             this.recorder_panel.Controls.Add(this.toggle_record);
-            this.recorder_panel.Controls.Add(this.panel14);
+            this.recorder_panel.Controls.Add(this.divider);
             this.recorder_panel.Location = new System.Drawing.Point(0, 42);
             this.recorder_panel.Name = "recorder_panel";
             this.recorder_panel.Size = new System.Drawing.Size(530, 284);
@@ -121,25 +121,25 @@ namespace uwuRecorder
             this.toggle_break_blocks.UseVisualStyleBackColor = true;
             this.toggle_break_blocks.CheckedChanged += new System.EventHandler(this.toggle_break_blocks_CheckedChanged);
             // 
-            // label9
+            // clicks_label
             // 
-            this.label9.AutoSize = true;
-            this.label9.ForeColor = System.Drawing.Color.FromArgb(225, 187, 201);
-            this.label9.Location = new System.Drawing.Point(10, 65);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(97, 13);
-            this.label9.TabIndex = 28;
-            this.label9.Text = "Clicks Recorded: 0";
+            this.clicks_label.AutoSize = true;
+            this.clicks_label.ForeColor = System.Drawing.Color.FromArgb(225, 187, 201);
+            this.clicks_label.Location = new System.Drawing.Point(10, 65);
+            this.clicks_label.Name = "clicks_label";
+            this.clicks_label.Size = new System.Drawing.Size(97, 13);
+            this.clicks_label.TabIndex = 28;
+            this.clicks_label.Text = "Clicks Recorded: 0";
             // 
-            // label8
+            // status_label
             // 
-            this.label8.AutoSize = true;
-            this.label8.ForeColor = System.Drawing.Color.FromArgb(225, 187, 201);
-            this.label8.Location = new System.Drawing.Point(10, 45);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(79, 13);
-            this.label8.TabIndex = 27;
-            this.label8.Text = "Status: Paused";
+            this.status_label.AutoSize = true;
+            this.status_label.ForeColor = System.Drawing.Color.FromArgb(225, 187, 201);
+            this.status_label.Location = new System.Drawing.Point(10, 45);
+            this.status_label.Name = "status_label";
+            this.status_label.Size = new System.Drawing.Size(79, 13);
+            this.status_label.TabIndex = 27;
+            this.status_label.Text = "Status: Paused";
             // 
             // export_clicks
             // 
@@ -224,15 +224,15 @@ namespace uwuRecorder
             this.multiplier_top_panel.TabIndex = 7;
             this.multiplier_top_panel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.multiplier_top_panel_MouseMove);
             // 
-            // label7
+            // multiplier_label
             // 
-            this.label7.AutoSize = true;
-            this.label7.ForeColor = System.Drawing.Color.FromArgb(225, 187, 201);
-            this.label7.Location = new System.Drawing.Point(276, 45);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(65, 13);
-            this.label7.TabIndex = 22;
-            this.label7.Text = "Multiplier: 1x";
+            this.multiplier_label.AutoSize = true;
+            this.multiplier_label.ForeColor = System.Drawing.Color.FromArgb(225, 187, 201);
+            this.multiplier_label.Location = new System.Drawing.Point(276, 45);
+            this.multiplier_label.Name = "multiplier_label";
+            this.multiplier_label.Size = new System.Drawing.Size(65, 13);
+            this.multiplier_label.TabIndex = 22;
+            this.multiplier_label.Text = "Multiplier: 1x";
             // 
             // toggle_replay
             // 
@@ -266,13 +266,13 @@ namespace uwuRecorder
             this.toggle_record.UseVisualStyleBackColor = true;
             this.toggle_record.CheckedChanged += new System.EventHandler(this.toggle_record_CheckedChanged);
             // 
-            // panel14
+            // divider
             // 
-            this.panel14.BackColor = System.Drawing.Color.FromArgb(30, 30, 30);
-            this.panel14.Location = new System.Drawing.Point(263, 17);
-            this.panel14.Name = "panel14";
-            this.panel14.Size = new System.Drawing.Size(4, 250);
-            this.panel14.TabIndex = 17;
+            this.divider.BackColor = System.Drawing.Color.FromArgb(30, 30, 30);
+            this.divider.Location = new System.Drawing.Point(263, 17);
+            this.divider.Name = "divider";
+            this.divider.Size = new System.Drawing.Size(4, 250);
+            this.divider.TabIndex = 17;
             // 
             // header
             // 
@@ -358,18 +358,18 @@ namespace uwuRecorder
         }
 
         private System.Windows.Forms.Panel recorder_panel;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label clicks_label;
+        private System.Windows.Forms.Label status_label;
         private System.Windows.Forms.Button export_clicks;
         private System.Windows.Forms.Button import_clicks;
         private System.Windows.Forms.CheckBox replay_toggle_smartmode;
         private System.Windows.Forms.CheckBox replay_toggle_shift;
         private System.Windows.Forms.Panel multiplier_bot_panel;
         private System.Windows.Forms.Panel multiplier_top_panel;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label multiplier_label;
         private System.Windows.Forms.CheckBox toggle_replay;
         private System.Windows.Forms.CheckBox toggle_record;
-        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel divider;
         private System.Windows.Forms.Panel header;
         private System.Windows.Forms.PictureBox logo;
         private System.Windows.Forms.Button exit;

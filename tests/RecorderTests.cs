@@ -155,20 +155,20 @@ namespace uwuRecorder
                 Hold(30);
                 Thread.Sleep(120);
             }
-            Assert.IsTrue(Until(() => Text("label9") == "Clicks Recorded: 4"));
-            Assert.AreEqual("Status: Recording", Text("label8"));
+            Assert.IsTrue(Until(() => Text("clicks_label") == "Clicks Recorded: 4"));
+            Assert.AreEqual("Status: Recording", Text("status_label"));
             Assert.That(Module1.clicks, Has.All.InRange(140, 300));
-            Assert.IsTrue(Until(() => Text("label8") == "Status: Paused"));
+            Assert.IsTrue(Until(() => Text("status_label") == "Status: Paused"));
             for (int i = 0; i < 3; i++)
             {
                 Hold(30);
                 Thread.Sleep(120);
             }
-            Assert.IsTrue(Until(() => Text("label9") == "Clicks Recorded: 6"));
+            Assert.IsTrue(Until(() => Text("clicks_label") == "Clicks Recorded: 6"));
             Get<CheckBox>("toggle_record").Checked = false;
-            Assert.IsTrue(Until(() => Text("label8") == "Status: Paused" && !Get<BackgroundWorker>("record_worker").IsBusy));
+            Assert.IsTrue(Until(() => Text("status_label") == "Status: Paused" && !Get<BackgroundWorker>("record_worker").IsBusy));
             Get<CheckBox>("toggle_record").Checked = true;
-            Assert.IsTrue(Until(() => Text("label9") == "Clicks Recorded: 0"));
+            Assert.IsTrue(Until(() => Text("clicks_label") == "Clicks Recorded: 0"));
         }
 
         [Test]
@@ -190,10 +190,10 @@ namespace uwuRecorder
         {
             Left(true);
             Call("multiplier_bot_panel_MouseMove", new MouseEventArgs(MouseButtons.Left, 0, 300, 5, 0));
-            Assert.AreEqual("Multiplier: 5x", Text("label7"));
+            Assert.AreEqual("Multiplier: 5x", Text("multiplier_label"));
             Call("multiplier_top_panel_MouseMove", new MouseEventArgs(MouseButtons.Left, 0, 55, 5, 0));
             Left(false);
-            Assert.AreEqual("Multiplier: 2x", Text("label7"));
+            Assert.AreEqual("Multiplier: 2x", Text("multiplier_label"));
             Module1.clicks = Gaps(100, 30);
             Get<CheckBox>("toggle_replay").Checked = true;
             Assert.That(Presses(() => Hold(1000)), Is.InRange(16, 22));
@@ -280,7 +280,7 @@ namespace uwuRecorder
             Answer("Open", path, "Return");
             Call("import_clicks_Click", EventArgs.Empty);
             Assert.AreEqual(new[] { 100, 200, 300 }, Module1.clicks);
-            Assert.AreEqual("Clicks Recorded: 3", Text("label9"));
+            Assert.AreEqual("Clicks Recorded: 3", Text("clicks_label"));
             Module1.clicks = new List<int> { 5 };
             Answer("Open", null, "Escape");
             Call("import_clicks_Click", EventArgs.Empty);
